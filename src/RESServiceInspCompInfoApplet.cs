@@ -1,0 +1,35 @@
+using System.CodeDom;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using Welririx.Core;
+using Welririx.UI.Web.Controls;
+using Welririx.UI.Web;
+using Welririx.UI.Web.Connectors;
+using Welririx.UI.Web.Events;
+using Welririx.Collections;
+using Welririx.Security.Authentication;
+using Welririx.AssetManagement;
+
+namespace Welririx.AssetManagement.Reservoir
+{
+    /// <summary>
+    /// Component list screen of an inspection type. The type is stored under "InspType".
+    /// </summary>
+    public class RESServiceInspCompInfoApplet : Welririx.AssetManagement.AssetServiceInspCompInfoApplet
+    {
+        protected override string m_MON_SERVTYPES
+        {
+            get { return "Welririx.AssetManagement.Reservoir.RESServiceInspectionType"; }
+        }
+
+        protected override Welririx.Core.Result SetDefaultValues()
+        {
+            Welririx.Core.Result res = base.SetDefaultValues();
+
+            this.CompList.Add("Welririx.AssetManagement.Reservoir.RESServiceInspectionType", "InspType");
+
+            return res;
+        }
+    }
+}

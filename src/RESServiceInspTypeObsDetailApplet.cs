@@ -1,0 +1,31 @@
+using System.CodeDom;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using Welririx.Core;
+using Welririx.UI.Web.Controls;
+using Welririx.UI.Web;
+using Welririx.UI.Web.Connectors;
+using Welririx.UI.Web.Events;
+using Welririx.Collections;
+using Welririx.Security.Authentication;
+using Welririx.AssetManagement;
+
+namespace Welririx.AssetManagement.Reservoir
+{
+    public class RESServiceInspTypeObsDetailApplet : Welririx.AssetManagement.AssetServiceInspTypeObsDetailApplet
+    {
+
+        /// <summary>
+        /// The observation is stored under "InspTypeObs" for the base detail screen.
+        /// </summary>
+        protected override Welririx.Core.Result SetDefaultValues()
+        {
+            Welririx.Core.Result res = base.SetDefaultValues();
+
+            this.CompList.Add("Welririx.AssetManagement.Reservoir.RESServiceInspectionTypeObservation", "InspTypeObs");
+
+            return res;
+        }
+    }
+}

@@ -1,0 +1,85 @@
+using System;
+using System.Web;
+using System.Web.UI.WebControls;
+using System.Web.UI.HtmlControls;
+using Welririx.UI.Web.Controls;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+using Welririx.UI;
+using Welririx.UI.Web.Events;
+using Welririx.UI.Tools;
+using Welririx.Assets;
+using Welririx.Property;
+using Electric;
+using Welririx.AssetManagement;
+using Welririx.Staff;
+using Welririx.Crew;
+using Welririx.Vehicle;
+
+namespace Welririx.AssetManagement.Reservoir
+{
+	/// <summary>
+	/// Code-behind for the service inspection user control. The protected fields are bound by name
+	/// to server controls in the markup, so renaming or removing one without the matching control
+	/// ID leaves it null at runtime.
+	/// </summary>
+	public class RINSUpdateServiceInsp : System.Web.UI.UserControl
+	{
+		protected Welririx.UI.Web.Controls.EditBox ebInspKey;
+		protected Welririx.UI.Web.Controls.EditBox inspTypeEditBox;
+		protected Welririx.UI.Web.Controls.AssetControl ACAsset;
+		protected Welririx.UI.Web.Controls.EditBox assetLengthEditBox;
+		protected Welririx.UI.Web.Controls.DropDownBox ddbLengthUOM;
+		protected Welririx.UI.Web.Controls.EditBox assetWidthEditBox;
+		protected Welririx.UI.Web.Controls.DropDownBox ddbWidthUOM;
+		protected Welririx.UI.Web.Controls.Button infoButton;
+		protected Welririx.UI.Web.Controls.GroupBox GroupBox1;
+		protected Welririx.UI.Web.Controls.EditBox scheduledDateEditBox;
+		protected Welririx.UI.Web.Controls.EditBox crewEditBox;
+		protected Welririx.UI.Web.Controls.EditBox startDateEditBox;
+		protected Welririx.UI.Web.Controls.EditBox completedDateEditBox;
+		protected Welririx.UI.Web.Controls.EditBox expireDateEditBox;
+		protected Welririx.UI.Web.Controls.EditBox crewLeaderEditBox;
+		protected Welririx.UI.Web.Controls.EditBox completedByEditBox;
+		protected Welririx.UI.Web.Controls.GroupBox GroupBox2;
+		protected Welririx.UI.Web.Controls.Grid GridIndexes;
+		protected Welririx.UI.Web.Controls.AttachmentsCtl AttachmentsCtl1;
+		protected Welririx.UI.Web.Controls.HTMLComments HTMLComments1;
+		protected Welririx.UI.Web.Controls.EditBox ebUsageReading;
+		protected Welririx.UI.Web.Controls.Grid gdSafetyMessage;
+		protected Welririx.UI.Web.Controls.EditBox ebPlanKey;
+		protected Welririx.UI.Web.Controls.GroupBox CommentGroupBox;
+	
+		/// <summary>
+		/// Intentionally empty; the control only exposes its fields, and any data loading happens
+		/// in the hosting applet that fills these controls by name.
+		/// </summary>
+		private void Page_Load(object sender, System.EventArgs e)
+		{
+		}
+
+		#region Web Form Designer generated code
+		/// <summary>
+		/// InitializeComponent runs before base.OnInit so the Load handler is attached before the
+		/// control's lifecycle continues; swapping the order is harmless here but the designer
+		/// expects this layout.
+		/// </summary>
+		override protected void OnInit(EventArgs e)
+		{
+			// CODEGEN: This call is required by the ASP.NET Web Form Designer.
+			InitializeComponent();
+			base.OnInit(e);
+		}
+		
+		/// <summary>
+		///		Required method for Designer support - do not modify
+		///		the contents of this method with the code editor.
+		/// </summary>
+		private void InitializeComponent()
+		{    
+			this.Load += new System.EventHandler(this.Page_Load);
+		}
+		#endregion
+	}
+}

@@ -1,0 +1,73 @@
+using System;
+using System.ComponentModel;
+using Welririx.Core;
+using Welririx.Core.Util;
+using Welririx.UI.Web.Util;
+using Welririx.Property;
+using Welririx.UI.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.UI.HtmlControls;
+
+namespace Welririx.AssetManagement.Reservoir
+{
+	/// <summary>
+	///		Summary description for RSBUpdateServiceInsp.
+	/// </summary>
+	public class RSBUpdateServiceInsp : System.Web.UI.UserControl
+	{
+		/// <summary>
+		/// Web Forms binds these protected fields to markup controls with the same ID, so a renamed
+		/// field must also be renamed in the markup.
+		/// </summary>
+		protected Welririx.UI.Web.Controls.EditBox ebInspKey;
+		protected Welririx.UI.Web.Controls.EditBox inspTypeEditBox;
+		protected Welririx.UI.Web.Controls.AssetControl ACAsset;
+		protected Welririx.UI.Web.Controls.EditBox assetLengthEditBox;
+		protected Welririx.UI.Web.Controls.DropDownBox ddbLengthUOM;
+		protected Welririx.UI.Web.Controls.EditBox assetWidthEditBox;
+		protected Welririx.UI.Web.Controls.DropDownBox ddbWidthUOM;
+		protected Welririx.UI.Web.Controls.Button infoButton;
+		protected Welririx.UI.Web.Controls.GroupBox GroupBox1;
+		protected Welririx.UI.Web.Controls.EditBox scheduledDateEditBox;
+		protected Welririx.UI.Web.Controls.EditBox crewEditBox;
+		protected Welririx.UI.Web.Controls.EditBox startDateEditBox;
+		protected Welririx.UI.Web.Controls.EditBox completedDateEditBox;
+		protected Welririx.UI.Web.Controls.EditBox expireDateEditBox;
+		protected Welririx.UI.Web.Controls.EditBox crewLeaderEditBox;
+		protected Welririx.UI.Web.Controls.EditBox completedByEditBox;
+		protected Welririx.UI.Web.Controls.GroupBox GroupBox2;
+		protected Welririx.UI.Web.Controls.Grid GridIndexes;
+		protected Welririx.UI.Web.Controls.AttachmentsCtl AttachmentsCtl1;
+		protected Welririx.UI.Web.Controls.HTMLComments HTMLComments1;
+		protected Welririx.UI.Web.Controls.Grid gdSafetyMessage;
+		protected Welririx.UI.Web.Controls.EditBox ebPlanKey;
+		protected Welririx.UI.Web.Controls.GroupBox CommentGroupBox;
+
+		#region Web Form Designer generated code
+		override protected void OnInit(EventArgs e)
+		{
+			// The Load handler is wired during Init, before Load fires. Without it, Page_Load
+			// would never run.
+			InitializeComponent();
+			base.OnInit(e);
+		}
+		
+		/// <summary>
+		/// Required method for Designer support - do not modify
+		/// the contents of this method with the code editor.
+		/// </summary>
+		private void InitializeComponent()
+		{    
+			this.Load += new System.EventHandler(this.Page_Load);
+		}
+		#endregion
+		/// <summary>
+		/// Does nothing at present; the controls are filled by the applet.
+		/// </summary>
+		private void Page_Load(object sender, System.EventArgs e)
+		{
+		}
+
+	}
+}
