@@ -75,7 +75,7 @@ namespace Welririx.UI.Web.Rules
         public IEnumerable<string> IDs { get { return m_Items.Keys.ToList(); } }
     }
 
-    public class Applet
+    public partial class Applet
     {
         static int s_Instances;
         readonly Dictionary<string, object> m_Controls = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);

@@ -10,7 +10,7 @@ namespace Welririx.AssetManagement
     using Welririx.UI.Web.Rules;
 
     /// <summary>Rules shared by the create and viewer applets.</summary>
-    public class AssetApplet : Applet
+    public partial class AssetApplet : Applet
     {
         /// <summary>Another stored asset of that class has the ID under another key.</summary>
         public bool IsDuplicateID(IAsset asset)
@@ -31,7 +31,7 @@ namespace Welririx.AssetManagement
         public Result LoadSafetyMessageCollection() { return Result.Success; }
     }
 
-    public abstract class AssetManagementApplet : AssetApplet
+    public abstract partial class AssetManagementApplet : AssetApplet
     {
         protected abstract string m_ASSET { get; }
         public abstract string CreatePageURL { get; }
@@ -68,7 +68,7 @@ namespace Welririx.AssetManagement
         }
     }
 
-    public abstract class AssetInfoViewerApplet : AssetApplet
+    public abstract partial class AssetInfoViewerApplet : AssetApplet
     {
         public static int Width = 800;
         public static int Height = 600;
@@ -98,7 +98,7 @@ namespace Welririx.AssetManagement
         }
     }
 
-    public abstract class AssetLookupBaseApplet : Applet
+    public abstract partial class AssetLookupBaseApplet : Applet
     {
         protected abstract string AssetMoniker { get; }
 

@@ -10,7 +10,7 @@ namespace Welririx.Core.Business
     using System.Reflection;
     using Welririx.Core;
 
-    public interface IComponent
+    public partial interface IComponent
     {
         Result Add();
         Result Update();
@@ -22,7 +22,7 @@ namespace Welririx.Core.Business
         bool ProcessCollectionsRecursively { get; set; }
     }
 
-    public class Component : IComponent
+    public partial class Component : IComponent
     {
         const BindingFlags Fields = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
 

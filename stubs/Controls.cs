@@ -25,7 +25,7 @@ namespace Welririx.UI.Web.Controls
         public CmdSetCurrentTab(string tabPane, string tab) : base("SetCurrentTab", tabPane, tab) { }
     }
 
-    public class Page : System.Web.UI.Page
+    public partial class Page : System.Web.UI.Page
     {
         internal Action<AppletRequest> Sink { get; set; }
 
