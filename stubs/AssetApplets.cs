@@ -74,7 +74,7 @@ namespace Welririx.AssetManagement
         public static int Height = 600;
 
         protected abstract string m_APP_CREATESERVINSP { get; }
-        protected abstract string m_APP_CREATECOMPINSP { get; }
+        protected virtual string m_APP_CREATECOMPINSP { get { return null; } }
         protected abstract string m_APP_CREATEASSET { get; }
         protected abstract string m_PAGE_INFOVIEWER { get; }
 
@@ -88,7 +88,8 @@ namespace Welririx.AssetManagement
             return Result.Success;
         }
 
-        protected Result InitialLoad(int assetKey, int assetType) { return Result.Success; }
+        /// <summary>Loads the viewer of the asset, then runs the viewer's own load for the component id.</summary>
+        protected Result InitialLoad(int assetKey, int assetType) { return InitialLoad(m_AssetId); }
 
         /// <summary>Stores the CompList asset.</summary>
         public virtual Result DefaultUpdateRule()
