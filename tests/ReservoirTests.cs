@@ -106,6 +106,7 @@ namespace Reservoir.Tests
         {
             Run("add Reservoir ID=R1", "add Reservoir ID=R2", "add Asset ID=R1",
                 "open LookupReservoirAsset", "set Reservoir.ID R1", "rule PerformSearch");
+            Assert.EndsWith("/Reservoir/ReservoirAssetLookup.ascx", Requests("LoadControl").Single().Text);
             Assert.Equal("_ctl0_gdSearchTabPane", Requests("PageCommand").Single().Args[0]);
             Assert.Equal("2 R1", Requests("SearchResults").Single().Text);
         }
