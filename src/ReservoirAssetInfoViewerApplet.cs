@@ -88,7 +88,7 @@ namespace Welririx.AssetManagement.Reservoir
                 // message box and the failed result is returned.
                 if (res.IsSuccess)
                 {
-                    res = OpenWindow(PagePath + "/Reservoir/ReservoirAssetInfoViewer.aspx", Welririx.AssetManagement.AssetInfoViewerApplet.Width, Welririx.AssetManagement.AssetInfoViewerApplet.Height);
+                    res = OpenWindow(PagePath + "/Reservoir/ReservoirAssetInfoViewer.aspx", Width, Height);
                 }
                 else
                 {

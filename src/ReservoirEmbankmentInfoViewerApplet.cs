@@ -81,7 +81,7 @@ namespace Welririx.AssetManagement.Reservoir
 				cmp.AssetKey = key;
 				result = cmp.LoadByKey();
 				if(result.IsSuccess)
-					result = this.OpenWindow(this.PagePath + "/ReservoirEmbankment/ReservoirEmbankmentInfoViewer.aspx", Width, Height);
+					result = this.OpenWindow(this.PagePath + "/ReservoirEmbankment/ReservoirEmbankmentInfoViewer.aspx", this.Width, this.Height);
 				else
 					this.OpenMessageBox("Could not open InfoViewer: failed to load Reservoir Embankment.");
 			}

@@ -71,7 +71,7 @@ namespace Welririx.AssetManagement.Reservoir
                 {
                     // The window opens only after the asset has loaded, so the tabs never show an
                     // empty record.
-                    LResult = OpenWindow(PagePath + @"/ReservoirStorageBasin/ReservoirStorageBasinInfoViewer.aspx", Width, Height);
+                    LResult = OpenWindow(PagePath + @"/ReservoirStorageBasin/ReservoirStorageBasinInfoViewer.aspx", this.Width, this.Height);
                 }
                 else
                 {

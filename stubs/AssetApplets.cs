@@ -70,8 +70,8 @@ namespace Welririx.AssetManagement
 
     public abstract partial class AssetInfoViewerApplet : AssetApplet
     {
-        public static int Width = 800;
-        public static int Height = 600;
+        public int Width { get { return 800; } }
+        public int Height { get { return 600; } }
 
         protected abstract string m_APP_CREATESERVINSP { get; }
         protected virtual string m_APP_CREATECOMPINSP { get { return null; } }
