@@ -41,10 +41,9 @@ namespace Welririx.UI.Web.Rules
         }
     }
 
-    public class ViewContext
+    public class ViewContext : Welririx.Core.Context
     {
         public string SourceID { get; set; }
-        public string InstanceId { get; set; }
     }
 
     public class AppletContext

@@ -74,7 +74,7 @@ namespace Welririx.AssetManagement
         public static int Height = 600;
 
         protected abstract string m_APP_CREATESERVINSP { get; }
-        protected abstract string m_APP_CREATECOMPINSP { get; }
+        protected virtual string m_APP_CREATECOMPINSP { get { return null; } }
         protected abstract string m_APP_CREATEASSET { get; }
         protected abstract string m_PAGE_INFOVIEWER { get; }
 

@@ -17,7 +17,7 @@ namespace Welririx.Core
             Message = message ?? string.Empty;
         }
 
-        public int Code { get; private set; }
+        public long Code { get; private set; }
         public ResultSeverity Severity { get; private set; }
         public string Message { get; private set; }
 

@@ -15,6 +15,8 @@ namespace Welririx.Core
             return type;
         }
 
+        public static object NewComponent(string moniker, object user) { return NewComponent(moniker, null, user); }
+
         public static object NewComponent(string moniker, object context, object user)
         {
             object comp = Activator.CreateInstance(FindType(moniker));
