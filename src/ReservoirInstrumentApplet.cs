@@ -378,7 +378,7 @@ namespace Welririx.AssetManagement.Reservoir
                                             new IDOperativeByCommonID(
                                             "AssetManagement.Reservoir",
                                             ReservoirInstrumentApplet.m_RESERVOIRINSTRUMENT + ".Position",
-                                            ComparisonOperator.NotEquals,
+                                            ComparisonOperator.Equals,
                                             ((IEquipmentAsset)oCompInst).Position)
                                             );
 
@@ -386,7 +386,7 @@ namespace Welririx.AssetManagement.Reservoir
                                             new IDOperativeByCommonID(
                                             "AssetManagement.Reservoir",
                                             ReservoirInstrumentApplet.m_RESERVOIRINSTRUMENT + ".Address",
-                                            ComparisonOperator.NotEquals,
+                                            ComparisonOperator.Equals,
                                             ((IAssetHasAddress)oCompInst).Address.AddressKey
                                             )
                                             );

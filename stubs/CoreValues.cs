@@ -26,8 +26,14 @@ namespace Welririx.Core.Business
 
     public partial class Component
     {
+        bool m_AutoLoad;
+
         /// <summary>Kept as set; the stand-in loads a collection only when it is first used.</summary>
-        public bool AutoLoad { get; set; }
+        bool IComponent.AutoLoad
+        {
+            get { return m_AutoLoad; }
+            set { m_AutoLoad = value; }
+        }
 
         /// <summary>Every field back to a new component's value.</summary>
         public Result Clear()
