@@ -82,11 +82,12 @@ namespace Welririx.AssetManagement.Reservoir
         }
 
         /// <summary>
-        /// Declining the location data leaves both flags as they were. Later FinishRule uses
-        /// whatever was last stored.
+        /// Declining the location data clears the flag, so FinishRule saves the instrument as
+        /// entered whatever was chosen before.
         /// </summary>
         public Result OnAssetLocationPopupNo()
         {
+            m_UseAssetLocInfo = false;
             return CloseModalView("FinishRule");
         }
 
