@@ -458,6 +458,8 @@ namespace Welririx.AssetManagement.Reservoir
                             loc.AssetType.AssetType = m_AssetType;
                             
                             result = loc.Load();
+                            // No location at this address: nothing from an earlier load is offered.
+                            if (result.IsNoDataFound) loc.Clear();
                             // The key is stored in state only when a location was found, so the
                             // popup can reload that same location.
                             if (!result.IsNoDataFound)

@@ -208,6 +208,8 @@ namespace Welririx.AssetManagement.Reservoir
                                         location.Address.AddressKey = rins.Address.AddressKey;
                                         location.AssetType.AssetType = rins.AssetType.AssetType;
                                         result = location.Load();
+                                        // No location at the new address: the one loaded before is not offered.
+                                        if (result.IsNoDataFound) location.Clear();
                                     
                                         // A key above one means a default location record was
                                         // found for this address and asset type. Lower keys skip
