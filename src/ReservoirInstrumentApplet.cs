@@ -82,11 +82,12 @@ namespace Welririx.AssetManagement.Reservoir
         }
 
         /// <summary>
-        /// Declining the location data leaves both flags as they were. Later FinishRule uses
-        /// whatever was last stored.
+        /// Declining the location data clears the flag, so FinishRule saves the instrument as
+        /// entered whatever was chosen before.
         /// </summary>
         public Result OnAssetLocationPopupNo()
         {
+            m_UseAssetLocInfo = false;
             return CloseModalView("FinishRule");
         }
 
@@ -378,7 +379,7 @@ namespace Welririx.AssetManagement.Reservoir
                                             new IDOperativeByCommonID(
                                             "AssetManagement.Reservoir",
                                             ReservoirInstrumentApplet.m_RESERVOIRINSTRUMENT + ".Position",
-                                            ComparisonOperator.NotEquals,
+                                            ComparisonOperator.Equals,
                                             ((IEquipmentAsset)oCompInst).Position)
                                             );
 
@@ -386,7 +387,7 @@ namespace Welririx.AssetManagement.Reservoir
                                             new IDOperativeByCommonID(
                                             "AssetManagement.Reservoir",
                                             ReservoirInstrumentApplet.m_RESERVOIRINSTRUMENT + ".Address",
-                                            ComparisonOperator.NotEquals,
+                                            ComparisonOperator.Equals,
                                             ((IAssetHasAddress)oCompInst).Address.AddressKey
                                             )
                                             );
