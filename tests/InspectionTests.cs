@@ -1,0 +1,156 @@
+namespace Reservoir.Tests
+{
+    using System.Linq;
+    using Welririx.AssetManagement;
+    using Welririx.Core.Business;
+    using Xunit;
+
+    public class InspectionTests : HostScript
+    {
+        const string NS = "Welririx.AssetManagement.Reservoir.";
+
+        /// <summary>An asset of the family (asset key 2) and an inspection type of it (type key 2).</summary>
+        void AssetAndType(string p, int assetType)
+        {
+            Run(p == "RES" ? "add Reservoir ID=A1" : "add Asset ID=A1 AssetType=" + assetType,
+                "add " + p + "ServiceInspectionType Code=VIS AssetType=" + assetType + " Instructions=Walk");
+        }
+
+        object[] Stored(string moniker) { return DataStore.List(NS + moniker).ToArray(); }
+
+        [Theory]
+        [InlineData("RES", 102)]
+        public void InspectionTypeSetupStoresTheTypeWithItsObservationAndSeverity(string p, int assetType)
+        {
+            Run("open " + p + "InspectionTypeApplet");
+            Assert.Equal(new[] { "ServInspTypeObs", "ServInspTypeSev", "ServiceInspType", "ServInspTypeComp" }, Host.Applet.CompList.IDs);
+            Run("set ServiceInspType.Code VIS", "set ServInspTypeObs.ObservationCode CRK", "set ServInspTypeSev.SeverityCode HIGH",
+                "set ServInspTypeComp.ComponentType.Code GATE", "rule SaveInspectionType");
+            var type = (ServiceInspectionType)Stored(p + "ServiceInspectionType").Single();
+            Assert.Equal(assetType, type.AssetType);
+            Assert.Equal(type.InspectionType, ((ServiceInspectionTypeObservation)Stored(p + "ServiceInspectionTypeObservation").Single()).InspectionType.InspectionType);
+            var sev = (ServiceInspectionTypeObSeverity)Stored(p + "ServiceInspectionTypeObSeverity").Single();
+            Assert.Equal("CRK", sev.ObservationDefinitionKey.ObservationCode);
+            Assert.Equal("GATE", ((ServiceInspectionTypeComp)Stored(p + "ServiceInspectionTypeComp").Single()).ComponentType.Code);
+
+            string[] apps = { "SERVINSPINFO", "SERVINSPTYPEINFO", "SERVINSPTYPENDXINFO", "SERVINSPTYPEDETAIL", "SERVINSPTYPEOBSINFO",
+                "SERVINSPTYPEOBSDETAIL", "SERVINSPTYPESEVINFO", "SERVINSPTYPECOMPINFO" };
+            foreach (string app in apps) Run("rule OpenApplet " + app);
+            Assert.Equal(new[] { "ServiceInspTypeInfoApplet", "ServInspTypeDetailApplet", "ServiceInspIndexInfoApplet", "ServiceTypeDetailPageApplet",
+                "ServiceInspTypeObsInfoApplet", "ServiceInspTypeObsDetailApplet", "ServiceInspTypeObsSevInfoApplet", "ServiceInspCompInfoApplet" }
+                .Select(a => NS + p + a), Requests("ChildApplet").Select(r => r.Target));
+            Assert.All(Requests("ChildApplet"), r => Assert.Equal(new object[] { type.InspectionType }, r.Args));
+        }
+
+        [Theory]
+        [InlineData("RES", "ServiceInspTypeInfoApplet", "InspTypes", 1)]
+        [InlineData("RES", "ServiceInspTypeObsInfoApplet", "InspTypeObservations", 2)]
+        [InlineData("RES", "ServiceInspTypeObsSevInfoApplet", "ObsSeverity", 1)]
+        [InlineData("RES", "ServiceInspIndexInfoApplet", "InspIndexes", 0)]
+        [InlineData("RES", "ServiceTypeDetailPageApplet", "DetailLinks", 0)]
+        public void TypeAppletsOpenOnTheTypesRecords(string p, string applet, string id, int count)
+        {
+            Run("open " + p + "InspectionTypeApplet", "set ServiceInspType.Code VIS", "set ServInspTypeObs.ObservationCode CRK",
+                "set ServInspTypeSev.SeverityCode HIGH", "rule SaveInspectionType", "add " + p + "ServiceInspectionTypeObservation InspectionType.InspectionType=2 ObservationCode=SEEP",
+                "add " + p + "ServiceInspectionTypeObservation InspectionType.InspectionType=9 ObservationCode=SILT", "open " + p + applet + " 2");
+            Assert.Equal(count, ((IInspectionCollection)Host.Applet.CompList.GetByID(id)).Records.Count());
+        }
+
+        [Theory]
+        [InlineData("RES", "ServiceObsSearchApplet 2", "CRK, SEEP")]
+        [InlineData("RES", "ServiceObsSeveritySearchApplet 2 SEEP", "SEEP/HIGH")]
+        [InlineData("RES", "ServiceObsSeveritySearchApplet 2", "CRK/LOW, SEEP/HIGH")]
+        [InlineData("RES", "CompTypeSearchApplet", "GATE, PUMP")]
+        public void SearchesListOnlyTheTypesRecords(string p, string open, string found)
+        {
+            Run("add " + p + "ComponentType Code=GATE", "add " + p + "ComponentType Code=PUMP");
+            foreach (string obs in new[] { "2 CRK LOW", "2 SEEP HIGH", "3 SILT MID" })
+            {
+                string[] f = obs.Split(' ');
+                Run("add " + p + "ServiceInspectionTypeObservation InspectionType.InspectionType=" + f[0] + " ObservationCode=" + f[1],
+                    "add " + p + "ServiceInspectionTypeObSeverity ObservationDefinitionKey.InspectionType.InspectionType=" + f[0]
+                    + " ObservationDefinitionKey.ObservationCode=" + f[1] + " SeverityCode=" + f[2]);
+            }
+            Run("open " + p + open, "rule PerformSearch");
+            Assert.Equal(found, Requests("SearchResults").Single().Text);
+        }
+
+        [Theory]
+        [InlineData("RES", 102)]
+        public void CreateStoresANewInspectionWithItsObservation(string p, int assetType)
+        {
+            AssetAndType(p, assetType);
+            Run("open " + p + "CreateServiceInspApplet");
+            Assert.Equal(new[] { "ServiceInsp", "IndexHistories", "ServiceInspType", "ServiceInspObservations", "ServiceInspObservation" }, Host.Applet.CompList.IDs);
+            Assert.Equal(NS + p + "ServiceInspectionObservationCollection", Host.Applet.CompList.GetByID("ServiceInspObservations").GetType().FullName);
+            Run("set ServiceInsp.AssetKey 2", "set ServiceInsp.InspectionType.InspectionType 2", "set ServiceInspObservation.ObservationCode CRK",
+                "rule OpenApplet SEVERSEARCH", "rule SaveInspection");
+            var insp = (ServiceInspection)Stored(p + "ServiceInspection").Single();
+            Assert.Equal(new[] { 2, 2, 2 }, new[] { insp.InspectionNumber, insp.AssetKey, insp.InspectionType.InspectionType });
+            Assert.Equal(new object[] { 2, "CRK" }, Requests("ChildApplet").First().Args);
+            Assert.Equal(NS + p + "UpdateServiceInspApplet", Requests("ChildApplet").Last().Target);
+            Run("open " + p + "CreateServiceInspObsApplet 2", "set ServiceInspObservation.ObservationCode SEEP", "rule SaveObservation");
+            Assert.Equal(new[] { "2 CRK", "2 SEEP" }, Stored(p + "ServiceInspectionObservation").Cast<ServiceInspectionObservation>().Select(o => o.InspectionNumber + " " + o.ObservationCode));
+            Run("open " + p + "OpenInstructionApplet 2");
+            Assert.Equal("Walk", Requests("Instructions").Single().Text);
+        }
+
+        [Theory]
+        [InlineData("RES", "CreateServiceInspApplet", "ServiceInsp.AssetKey 9|ServiceInsp.InspectionType.InspectionType 2", "SaveInspection")]
+        [InlineData("RES", "CreateServiceInspApplet", "ServiceInsp.AssetKey 2|ServiceInsp.InspectionType.InspectionType 9", "SaveInspection")]
+        [InlineData("RES", "CreateServiceInspObsApplet 9", "ServiceInspObservation.ObservationCode SEEP", "SaveObservation")]
+        public void CreatingForAMissingAssetTypeOrInspectionStoresNothing(string p, string open, string sets, string rule)
+        {
+            AssetAndType(p, 102);
+            Run("open " + p + open);
+            Run(sets.Split('|').Select(s => "set " + s).ToArray());
+            Assert.Contains("No data found", Run("rule " + rule));
+            Assert.Empty(Stored(p + "ServiceInspection"));
+            Assert.Empty(Stored(p + "ServiceInspectionObservation"));
+        }
+
+        [Theory]
+        [InlineData("RES", "ServiceDetailPopApplet", "ServiceInspDetail", "ServiceInspectionDetail")]
+        [InlineData("RES", "ServiceObsDetailPopApplet", "ServiceInspObservation", "ServiceInspectionObservation")]
+        [InlineData("RES", "CreateServiceTypeDetailApplet", "ServiceInspDetail", "ServiceInspectionDetail")]
+        public void DetailPopupsOpenWithTheirComponents(string p, string applet, string id, string cls)
+        {
+            Run("open " + p + applet);
+            Assert.Equal(NS + p + cls, Host.Applet.CompList.GetByID(id).GetType().FullName);
+        }
+
+        [Theory]
+        [InlineData("RES", "Information", "Info")]
+        [InlineData("RES", "Safety", "Safety")]
+        [InlineData("RES", "Attachments", "Attach")]
+        [InlineData("RES", "Comments", "Comments")]
+        [InlineData("RES", "Usage", "Usage")]
+        [InlineData("RES", "Schedules", "Schedules")]
+        public void UpdateFillsEachTabAndStoresChanges(string p, string tab, string control)
+        {
+            AssetAndType(p, 102);
+            Run("add " + p + "ServiceInspection AssetKey=2 InspectionType.InspectionType=2", "open " + p + "UpdateServiceInspApplet 2",
+                "rule tpInsp:SwapRule_" + tab + " tab1");
+            Assert.Equal("VIS", ((ServiceInspectionType)Host.Applet.CompList.GetByID("ServiceInspType")).Code);
+            var fill = Requests("FillTab").Single();
+            Assert.Equal("tpInsp", fill.Args.Single());
+            Assert.EndsWith("/" + p + "UpdateServiceInsp_" + control + ".ascx", fill.Text);
+            Assert.Equal(tab == "Usage" ? 1 : 0, Requests("GridRefresh").Length);
+            Run("set ServiceInsp.Description New", "rule SaveInspection");
+            Assert.Equal("New", ((ServiceInspection)Stored(p + "ServiceInspection").Single()).Description);
+        }
+
+        [Theory]
+        [InlineData("RES", 102)]
+        public void LookupListsTheFamilysInspectionsAndDeletesByNumber(string p, int assetType)
+        {
+            AssetAndType(p, assetType);
+            Run("add Asset ID=X AssetType=" + (assetType == 107 ? 102 : assetType + 1), "add " + p + "ServiceInspection AssetKey=2",
+                "add " + p + "ServiceInspection AssetKey=2", "add " + p + "ServiceInspection AssetKey=3", "open " + p + "LookupServiceInspApplet", "rule PerformSearch");
+            Assert.Equal("2, 3", Requests("SearchResults").Single().Text);
+            Run("rule DeleteSelected 3");
+            Assert.Contains("No data found", Run("rule DeleteSelected 3"));
+            Assert.Equal(new[] { 2, 4 }, Stored(p + "ServiceInspection").Cast<ServiceInspection>().Select(i => i.InspectionNumber));
+        }
+    }
+}
