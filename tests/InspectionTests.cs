@@ -1,5 +1,6 @@
 namespace Reservoir.Tests
 {
+    using System.Collections.Generic;
     using System.Linq;
     using Welririx.AssetManagement;
     using Welririx.Core.Business;
@@ -9,9 +10,69 @@ namespace Reservoir.Tests
     {
         const string NS = "Welririx.AssetManagement.Reservoir.";
 
-        /// <summary>An asset of the family (asset key 2) and an inspection type of it (type key 2).</summary>
-        void AssetAndType(string p, int assetType)
+        /// <summary>Each family's prefix and asset type.</summary>
+        static readonly object[][] Families = { new object[] { "RES", 102 }, new object[] { "RSB", 103 } };
+
+        public static IEnumerable<object[]> Family { get { return Families; } }
+
+        /// <summary>Every case for every family's prefix.</summary>
+        static IEnumerable<object[]> ForEach(params object[][] cases)
         {
+            return Families.SelectMany(f => cases.Select(c => new[] { f[0] }.Concat(c).ToArray()));
+        }
+
+        public static IEnumerable<object[]> TypeApplets
+        {
+            get
+            {
+                return ForEach(new object[] { "ServiceInspTypeInfoApplet", "InspTypes", 1 }, new object[] { "ServiceInspTypeObsInfoApplet", "InspTypeObservations", 2 },
+                    new object[] { "ServiceInspTypeObsSevInfoApplet", "ObsSeverity", 1 }, new object[] { "ServiceInspIndexInfoApplet", "InspIndexes", 0 },
+                    new object[] { "ServiceTypeDetailPageApplet", "DetailLinks", 0 });
+            }
+        }
+
+        public static IEnumerable<object[]> Searches
+        {
+            get
+            {
+                return ForEach(new object[] { "ServiceObsSearchApplet 2", "CRK, SEEP" }, new object[] { "ServiceObsSeveritySearchApplet 2 SEEP", "SEEP/HIGH" },
+                    new object[] { "ServiceObsSeveritySearchApplet 2", "CRK/LOW, SEEP/HIGH" }, new object[] { "CompTypeSearchApplet", "GATE, PUMP" });
+            }
+        }
+
+        public static IEnumerable<object[]> MissingRecords
+        {
+            get
+            {
+                return ForEach(new object[] { "CreateServiceInspApplet", "ServiceInsp.AssetKey 9|ServiceInsp.InspectionType.InspectionType 2", "SaveInspection" },
+                    new object[] { "CreateServiceInspApplet", "ServiceInsp.AssetKey 2|ServiceInsp.InspectionType.InspectionType 9", "SaveInspection" },
+                    new object[] { "CreateServiceInspObsApplet 9", "ServiceInspObservation.ObservationCode SEEP", "SaveObservation" });
+            }
+        }
+
+        public static IEnumerable<object[]> Popups
+        {
+            get
+            {
+                return ForEach(new object[] { "ServiceDetailPopApplet", "ServiceInspDetail", "ServiceInspectionDetail" },
+                    new object[] { "ServiceObsDetailPopApplet", "ServiceInspObservation", "ServiceInspectionObservation" },
+                    new object[] { "CreateServiceTypeDetailApplet", "ServiceInspDetail", "ServiceInspectionDetail" });
+            }
+        }
+
+        public static IEnumerable<object[]> Tabs
+        {
+            get
+            {
+                return ForEach(new object[] { "Information", "Info" }, new object[] { "Safety", "Safety" }, new object[] { "Attachments", "Attach" },
+                    new object[] { "Comments", "Comments" }, new object[] { "Usage", "Usage" }, new object[] { "Schedules", "Schedules" });
+            }
+        }
+
+        /// <summary>An asset of the family (asset key 2) and an inspection type of it (type key 2).</summary>
+        void AssetAndType(string p)
+        {
+            int assetType = (int)Families.Single(f => (string)f[0] == p)[1];
             Run(p == "RES" ? "add Reservoir ID=A1" : "add Asset ID=A1 AssetType=" + assetType,
                 "add " + p + "ServiceInspectionType Code=VIS AssetType=" + assetType + " Instructions=Walk");
         }
@@ -19,7 +80,7 @@ namespace Reservoir.Tests
         object[] Stored(string moniker) { return DataStore.List(NS + moniker).ToArray(); }
 
         [Theory]
-        [InlineData("RES", 102)]
+        [MemberData(nameof(Family))]
         public void InspectionTypeSetupStoresTheTypeWithItsObservationAndSeverity(string p, int assetType)
         {
             Run("open " + p + "InspectionTypeApplet");
@@ -43,11 +104,7 @@ namespace Reservoir.Tests
         }
 
         [Theory]
-        [InlineData("RES", "ServiceInspTypeInfoApplet", "InspTypes", 1)]
-        [InlineData("RES", "ServiceInspTypeObsInfoApplet", "InspTypeObservations", 2)]
-        [InlineData("RES", "ServiceInspTypeObsSevInfoApplet", "ObsSeverity", 1)]
-        [InlineData("RES", "ServiceInspIndexInfoApplet", "InspIndexes", 0)]
-        [InlineData("RES", "ServiceTypeDetailPageApplet", "DetailLinks", 0)]
+        [MemberData(nameof(TypeApplets))]
         public void TypeAppletsOpenOnTheTypesRecords(string p, string applet, string id, int count)
         {
             Run("open " + p + "InspectionTypeApplet", "set ServiceInspType.Code VIS", "set ServInspTypeObs.ObservationCode CRK",
@@ -57,10 +114,7 @@ namespace Reservoir.Tests
         }
 
         [Theory]
-        [InlineData("RES", "ServiceObsSearchApplet 2", "CRK, SEEP")]
-        [InlineData("RES", "ServiceObsSeveritySearchApplet 2 SEEP", "SEEP/HIGH")]
-        [InlineData("RES", "ServiceObsSeveritySearchApplet 2", "CRK/LOW, SEEP/HIGH")]
-        [InlineData("RES", "CompTypeSearchApplet", "GATE, PUMP")]
+        [MemberData(nameof(Searches))]
         public void SearchesListOnlyTheTypesRecords(string p, string open, string found)
         {
             Run("add " + p + "ComponentType Code=GATE", "add " + p + "ComponentType Code=PUMP");
@@ -76,10 +130,10 @@ namespace Reservoir.Tests
         }
 
         [Theory]
-        [InlineData("RES", 102)]
+        [MemberData(nameof(Family))]
         public void CreateStoresANewInspectionWithItsObservation(string p, int assetType)
         {
-            AssetAndType(p, assetType);
+            AssetAndType(p);
             Run("open " + p + "CreateServiceInspApplet");
             Assert.Equal(new[] { "ServiceInsp", "IndexHistories", "ServiceInspType", "ServiceInspObservations", "ServiceInspObservation" }, Host.Applet.CompList.IDs);
             Assert.Equal(NS + p + "ServiceInspectionObservationCollection", Host.Applet.CompList.GetByID("ServiceInspObservations").GetType().FullName);
@@ -96,12 +150,10 @@ namespace Reservoir.Tests
         }
 
         [Theory]
-        [InlineData("RES", "CreateServiceInspApplet", "ServiceInsp.AssetKey 9|ServiceInsp.InspectionType.InspectionType 2", "SaveInspection")]
-        [InlineData("RES", "CreateServiceInspApplet", "ServiceInsp.AssetKey 2|ServiceInsp.InspectionType.InspectionType 9", "SaveInspection")]
-        [InlineData("RES", "CreateServiceInspObsApplet 9", "ServiceInspObservation.ObservationCode SEEP", "SaveObservation")]
+        [MemberData(nameof(MissingRecords))]
         public void CreatingForAMissingAssetTypeOrInspectionStoresNothing(string p, string open, string sets, string rule)
         {
-            AssetAndType(p, 102);
+            AssetAndType(p);
             Run("open " + p + open);
             Run(sets.Split('|').Select(s => "set " + s).ToArray());
             Assert.Contains("No data found", Run("rule " + rule));
@@ -110,9 +162,7 @@ namespace Reservoir.Tests
         }
 
         [Theory]
-        [InlineData("RES", "ServiceDetailPopApplet", "ServiceInspDetail", "ServiceInspectionDetail")]
-        [InlineData("RES", "ServiceObsDetailPopApplet", "ServiceInspObservation", "ServiceInspectionObservation")]
-        [InlineData("RES", "CreateServiceTypeDetailApplet", "ServiceInspDetail", "ServiceInspectionDetail")]
+        [MemberData(nameof(Popups))]
         public void DetailPopupsOpenWithTheirComponents(string p, string applet, string id, string cls)
         {
             Run("open " + p + applet);
@@ -120,15 +170,10 @@ namespace Reservoir.Tests
         }
 
         [Theory]
-        [InlineData("RES", "Information", "Info")]
-        [InlineData("RES", "Safety", "Safety")]
-        [InlineData("RES", "Attachments", "Attach")]
-        [InlineData("RES", "Comments", "Comments")]
-        [InlineData("RES", "Usage", "Usage")]
-        [InlineData("RES", "Schedules", "Schedules")]
+        [MemberData(nameof(Tabs))]
         public void UpdateFillsEachTabAndStoresChanges(string p, string tab, string control)
         {
-            AssetAndType(p, 102);
+            AssetAndType(p);
             Run("add " + p + "ServiceInspection AssetKey=2 InspectionType.InspectionType=2", "open " + p + "UpdateServiceInspApplet 2",
                 "rule tpInsp:SwapRule_" + tab + " tab1");
             Assert.Equal("VIS", ((ServiceInspectionType)Host.Applet.CompList.GetByID("ServiceInspType")).Code);
@@ -141,10 +186,10 @@ namespace Reservoir.Tests
         }
 
         [Theory]
-        [InlineData("RES", 102)]
+        [MemberData(nameof(Family))]
         public void LookupListsTheFamilysInspectionsAndDeletesByNumber(string p, int assetType)
         {
-            AssetAndType(p, assetType);
+            AssetAndType(p);
             Run("add Asset ID=X AssetType=" + (assetType == 107 ? 102 : assetType + 1), "add " + p + "ServiceInspection AssetKey=2",
                 "add " + p + "ServiceInspection AssetKey=2", "add " + p + "ServiceInspection AssetKey=3", "open " + p + "LookupServiceInspApplet", "rule PerformSearch");
             Assert.Equal("2, 3", Requests("SearchResults").Single().Text);
