@@ -11,7 +11,7 @@ namespace Reservoir.Tests
         const string NS = "Welririx.AssetManagement.Reservoir.";
 
         /// <summary>Each family's prefix and asset type.</summary>
-        static readonly object[][] Families = { new object[] { "RES", 102 }, new object[] { "RSB", 103 }, new object[] { "RSPL", 104 }, new object[] { "REMB", 105 }, new object[] { "RINS", 106 } };
+        static readonly object[][] Families = { new object[] { "RES", 102 }, new object[] { "RSB", 103 }, new object[] { "RSPL", 104 }, new object[] { "REMB", 105 }, new object[] { "RINS", 106 }, new object[] { "RMS", 107 } };
 
         public static IEnumerable<object[]> Family { get { return Families; } }
 
