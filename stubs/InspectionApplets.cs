@@ -67,15 +67,13 @@ namespace Welririx.AssetManagement
         protected abstract string m_MONIKER { get; }
         protected abstract string m_BIND { get; }
 
-        public List<Component> SearchResults { get; private set; }
-
         public virtual Result PerformSearch() { return PerformSearchAddingWhereOps(new DBOperativeCollection()); }
 
         /// <summary>The stored records of the moniker's class that pass every operative.</summary>
         protected Result PerformSearchAddingWhereOps(DBOperativeCollection operatives)
         {
-            SearchResults = ((Component)NewComponent(m_MONIKER)).Find(r => operatives.Matches(r)).ToList();
-            Record("SearchResults", m_BIND, string.Join(", ", SearchResults.Select(Describe)));
+            IEnumerable<Component> found = ((Component)NewComponent(m_MONIKER)).Find(r => operatives.Matches(r));
+            Record("SearchResults", m_BIND, string.Join(", ", found.Select(Describe)));
             return Result.Success;
         }
 

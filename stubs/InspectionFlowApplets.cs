@@ -168,13 +168,11 @@ namespace Welririx.AssetManagement
             return Result.Success;
         }
 
-        public List<ServiceInspection> SearchResults { get; private set; }
-
         /// <summary>The stored inspections whose asset is of the asset type.</summary>
         public Result PerformSearch()
         {
-            SearchResults = new ServiceInspection().Find(r => AssetTypeOf(((ServiceInspection)r).AssetKey) == m_AssetType).Cast<ServiceInspection>().ToList();
-            Record("SearchResults", "ServiceInspection", string.Join(", ", SearchResults.Select(i => i.InspectionNumber)));
+            IEnumerable<Component> found = new ServiceInspection().Find(r => AssetTypeOf(((ServiceInspection)r).AssetKey) == m_AssetType);
+            Record("SearchResults", "ServiceInspection", string.Join(", ", found.Select(i => ((ServiceInspection)i).InspectionNumber)));
             return Result.Success;
         }
 

@@ -35,8 +35,9 @@ namespace Reservoir.Tests
         {
             get
             {
-                return ForEach(new object[] { "ServiceObsSearchApplet 2", "CRK, SEEP" }, new object[] { "ServiceObsSeveritySearchApplet 2 SEEP", "SEEP/HIGH" },
-                    new object[] { "ServiceObsSeveritySearchApplet 2", "CRK/LOW, SEEP/HIGH" }, new object[] { "CompTypeSearchApplet", "GATE, PUMP" });
+                return ForEach(new object[] { "ServiceObsSearchApplet 2", null, "CRK, SEEP" }, new object[] { "ServiceObsSeveritySearchApplet 2 SEEP", null, "SEEP/HIGH" },
+                    new object[] { "ServiceObsSeveritySearchApplet 2", null, "CRK/LOW, SEEP/HIGH" }, new object[] { "ServiceObsSeveritySearchApplet", "  ", "CRK/LOW, SEEP/HIGH" },
+                    new object[] { "CompTypeSearchApplet", null, "GATE, PUMP" });
             }
         }
 
@@ -115,7 +116,7 @@ namespace Reservoir.Tests
 
         [Theory]
         [MemberData(nameof(Searches))]
-        public void SearchesListOnlyTheTypesRecords(string p, string open, string found)
+        public void SearchesListOnlyTheTypesRecords(string p, string open, string blankCode, string found)
         {
             Run("add " + p + "ComponentType Code=GATE", "add " + p + "ComponentType Code=PUMP");
             foreach (string obs in new[] { "2 CRK LOW", "2 SEEP HIGH", "3 SILT MID" })
@@ -125,7 +126,9 @@ namespace Reservoir.Tests
                     "add " + p + "ServiceInspectionTypeObSeverity ObservationDefinitionKey.InspectionType.InspectionType=" + f[0]
                     + " ObservationDefinitionKey.ObservationCode=" + f[1] + " SeverityCode=" + f[2]);
             }
-            Run("open " + p + open, "rule PerformSearch");
+            Run("open " + p + open);
+            if (blankCode != null) Host.Applet.Open(2, blankCode);
+            Run("rule PerformSearch");
             Assert.Equal(found, Requests("SearchResults").Single().Text);
         }
 
