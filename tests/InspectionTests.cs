@@ -143,7 +143,7 @@ namespace Reservoir.Tests
             Run("set ServiceInsp.AssetKey 2", "set ServiceInsp.InspectionType.InspectionType 2", "set ServiceInspObservation.ObservationCode CRK",
                 "rule OpenApplet SEVERSEARCH", "rule SaveInspection");
             var insp = (ServiceInspection)Stored(p + "ServiceInspection").Single();
-            Assert.Equal(new[] { 2, 2, 2 }, new[] { insp.InspectionNumber, insp.AssetKey, insp.InspectionType.InspectionType });
+            Assert.Equal(new[] { 2, 2, 2, assetType }, new[] { insp.InspectionNumber, insp.AssetKey, insp.InspectionType.InspectionType, insp.InspectionType.AssetType });
             Assert.Equal(new object[] { 2, "CRK" }, Requests("ChildApplet").First().Args);
             Assert.Equal(NS + p + "UpdateServiceInspApplet", Requests("ChildApplet").Last().Target);
             Run("open " + p + "CreateServiceInspObsApplet 2", "set ServiceInspObservation.ObservationCode SEEP", "rule SaveObservation");
