@@ -93,7 +93,7 @@ namespace Reservoir.Tests
         }
 
         [Fact]
-        public void CreateApplicationGridDeleteDropsTheRow()
+        public void CreateAppletGridDeleteDropsTheRow()
         {
             Run("open ReservoirAssetApplet", "add Reservoir ID=R1",
                 "add RESLinkComponent owner=Reservoir:2:RESLinkComponents ComponentType.Code=PUMP", "rule DuplicateAsset 2",
