@@ -1,6 +1,6 @@
 // Stand-in of the platform (not the platform itself): the applet base. It keeps the CompList and the
 // control values that the user typed, and records every request the module makes of the platform
-// (messages, windows, child applets, tabs, page commands, state values) so the host example prints
+// (messages, windows, child applets, tabs, page commands) so the host example prints
 // them and tests assert them. Nothing is drawn.
 namespace Welririx.UI.Web.Rules
 {
@@ -289,8 +289,6 @@ namespace Welririx.UI.Web.Rules
             object value;
             return m_State.TryGetValue(name, out value) ? value : null;
         }
-
-        public void SetStateValue(string name, object value) { m_State[name] = value; }
 
         /// <summary>The string of this applet's module by key.</summary>
         public Result LoadLocalString(ref string text, string key)

@@ -39,14 +39,8 @@ namespace Welririx.AssetManagement
 
         protected virtual Result DuplicateCollections(IAsset oDestAsset, IAsset oSrcAsset) { return Result.Success; }
 
-        /// <summary>The asset type of the create form.</summary>
-        public int AssetControlType { get; private set; }
-
-        protected Result InitialLoad(int assetType)
-        {
-            AssetControlType = assetType;
-            return Result.Success;
-        }
+        /// <summary>The create form's load for the asset type: nothing is drawn.</summary>
+        protected Result InitialLoad(int assetType) { return Result.Success; }
 
         /// <summary>Moves the wizard on to the add page.</summary>
         public virtual Result OnNextFromCreateAsset()

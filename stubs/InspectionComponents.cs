@@ -156,19 +156,12 @@ namespace Welririx.AssetManagement
         protected internal override void SetParent(int key) { InspectionNumber = key; }
     }
 
-    /// <summary>What the inspector saw: an observation code of the type, its severity and component type.</summary>
+    /// <summary>What the inspector saw: an observation code of the type.</summary>
     public class ServiceInspectionObservation : InspectionChildRecord
     {
-        public ServiceInspectionObservation()
-        {
-            ObservationCode = string.Empty;
-            SeverityCode = string.Empty;
-            ComponentTypeCode = string.Empty;
-        }
+        public ServiceInspectionObservation() { ObservationCode = string.Empty; }
 
         public string ObservationCode { get; set; }
-        public string SeverityCode { get; set; }
-        public string ComponentTypeCode { get; set; }
     }
 
     public class ServiceInspectionDetail : InspectionChildRecord { }
