@@ -458,6 +458,7 @@ namespace Welririx.AssetManagement.Reservoir
                             loc.AssetType.AssetType = m_AssetType;
                             
                             result = loc.Load();
+                            if (result.IsNoDataFound) result = loc.Clear();
                             // The key is stored in state only when a location was found, so the
                             // popup can reload that same location.
                             if (!result.IsNoDataFound)

@@ -208,6 +208,7 @@ namespace Welririx.AssetManagement.Reservoir
                                         location.Address.AddressKey = rins.Address.AddressKey;
                                         location.AssetType.AssetType = rins.AssetType.AssetType;
                                         result = location.Load();
+                                        if (result.IsNoDataFound) result = location.Clear();
                                     
                                         // A key above one means a default location record was
                                         // found for this address and asset type. Lower keys skip

@@ -115,6 +115,17 @@ namespace Reservoir.Tests
         }
 
         [Fact]
+        public void SavingAtAnAddressWithoutALocationOffersNoneLoadedBefore()
+        {
+            Setup();
+            Create("I1", 3, 99);
+            Run("rule OnNextFromCreateAsset", "set ReservoirInstrument.Address.AddressKey 2", "set ReservoirInstrument.Position 0",
+                "rule OnNextFromCreateAsset", "rule PreSaveRule");
+            Assert.Empty(Requests("ModalWindow"));
+            Assert.Equal(new object[] { 2, "", "" }, new object[] { Stored("I1").Address.AddressKey, Stored("I1").Area.Code, Stored("I1").MapNumber });
+        }
+
+        [Fact]
         public void SaveRefusesADuplicateIDAndUnknownContractors()
         {
             Setup();
@@ -230,6 +241,16 @@ namespace Reservoir.Tests
             Run("rule " + button);
             ReservoirInstrument stored = Stored("I1");
             Assert.Equal(new object[] { 3, 2, area, map }, new object[] { stored.Address.AddressKey, stored.Position, stored.Area.Code, stored.MapNumber });
+        }
+
+        [Fact]
+        public void MovingToAnAddressWithoutALocationStoresTheInstrumentsOwnData()
+        {
+            Setup();
+            Run("add ReservoirInstrument ID=I1 Address.AddressKey=3 Position=1 Area.Code=OWN", "open ReservoirInstrumentInfoViewerApplet 2",
+                "set ReservoirInstrument.Address.AddressKey 2", "set ReservoirInstrument.Position 0", "rule PreUpdateRule");
+            Assert.Empty(Requests("ModalWindow"));
+            Assert.Equal(new object[] { 2, "OWN" }, new object[] { Stored("I1").Address.AddressKey, Stored("I1").Area.Code });
         }
 
         [Fact]
