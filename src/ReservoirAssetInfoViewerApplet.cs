@@ -187,7 +187,7 @@ namespace Welririx.AssetManagement.Reservoir
 
                     // The constructed-by check runs only when designed-by passed. At most one
                     // contractor error is shown at a time.
-                    if (bDoUpdate)
+                    if (bDoUpdate && res.IsSuccess)
                     {
                         if (Reservoir.ConstructedByContractor.ContractorId.Trim() != string.Empty)
                         {

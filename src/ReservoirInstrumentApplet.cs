@@ -611,7 +611,7 @@ namespace Welririx.AssetManagement.Reservoir
                                     }
                                 }
 
-                                if (bIsValid)
+                                if (bIsValid && result.IsSuccess)
                                 {
                                     if (oCompInst.ServicedByContractor.ContractorId.Trim() != string.Empty)
                                     {

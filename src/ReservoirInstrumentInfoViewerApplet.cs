@@ -70,9 +70,9 @@ namespace Welririx.AssetManagement.Reservoir
                     // from the loaded instrument before loading.
                     assetLocation.Address.AddressKey = rins.Address.AddressKey;
                     assetLocation.AssetType.AssetType = rins.AssetType.AssetType;
-                    // This overwrites the result of loading the instrument. If the instrument load
-                    // failed but this load succeeded, the viewer still opens.
-                    result = assetLocation.Load();
+                    // This is added to the result of loading the instrument, so a failed
+                    // instrument load still keeps the viewer from opening.
+                    result += assetLocation.Load();
                 }
 				//set the view page
 				if (result.IsSuccess)
@@ -354,7 +354,7 @@ namespace Welririx.AssetManagement.Reservoir
 
 							// The serviced-by check runs only if the read-by check passed, so only
 							// one contractor message is shown at a time.
-							if (updateFlag)
+							if (updateFlag && result.IsSuccess)
 							{
 								if (rins.ServicedByContractor.ContractorId.Trim() != string.Empty)
 								{
@@ -375,7 +375,7 @@ namespace Welririx.AssetManagement.Reservoir
 							}
 						}
 
-						if (updateFlag)
+						if (updateFlag && result.IsSuccess)
 						{
 							result = base.DefaultUpdateRule();
 						}

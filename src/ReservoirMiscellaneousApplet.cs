@@ -79,13 +79,13 @@ namespace Welririx.AssetManagement.Reservoir
 			//load the title of the tab
 			SetViewTabTitle( GetLocalString("CreateAssetTitle"));
 			
-			// Every list, including weight, is loaded with the LENGTH unit category; each ID must
+			// Every list except weight is loaded with the LENGTH unit category; each ID must
 			// match a drop-down in the markup.
 			result += LoadUOMDropDownBox( "ddbLengthUOM", "LENGTH" );
 			result += LoadUOMDropDownBox("ddbWidthUOM", "LENGTH");
 			result += LoadUOMDropDownBox("ddbHeightUOM", "LENGTH");
 			result += LoadUOMDropDownBox("ddbDiameterUOM", "LENGTH");
-			result += LoadUOMDropDownBox("ddbWeightUOM", "LENGTH");
+			result += LoadUOMDropDownBox("ddbWeightUOM", "WEIGHT");
 			result += LoadUOMDropDownBox("ddbDepthUOM", "LENGTH");
 			result += LoadUOMDropDownBox("ddbElevUOM", "LENGTH");
 			result += base.InitialLoad(107);

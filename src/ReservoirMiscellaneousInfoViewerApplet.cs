@@ -157,8 +157,8 @@ namespace Welririx.AssetManagement.Reservoir
             lobjResult = lobjResult + LoadUOMDropDownBox("ddbWidthUOM", "LENGTH");
             lobjResult = lobjResult + LoadUOMDropDownBox("ddbHeightUOM", "LENGTH");
             lobjResult = lobjResult + LoadUOMDropDownBox("ddbDiameterUOM", "LENGTH");
-            // The weight drop-down is loaded from the same "LENGTH" list as the other units.
-            lobjResult = lobjResult + LoadUOMDropDownBox("ddbWeightUOM", "LENGTH");
+            // The weight drop-down is loaded from the "WEIGHT" list, the others from "LENGTH".
+            lobjResult = lobjResult + LoadUOMDropDownBox("ddbWeightUOM", "WEIGHT");
             lobjResult = lobjResult + LoadUOMDropDownBox("ddbDepthUOM", "LENGTH");
             lobjResult =lobjResult +LoadUOMDropDownBox("ddbElevUOM", "LENGTH");
             lobjResult = lobjResult + base.InitialLoad(id);

@@ -113,9 +113,9 @@ namespace Welririx.AssetManagement.Reservoir
 			  result += oDestAsset.RESLinkComponents.Add( oRESLinkComponent );
 		  }
 
-		  // Plain assignment overwrites the results gathered in the loop; only the base class
-		  // result reaches the caller.
-		  result = base.DuplicateCollections( oDestAsset, oSrcAsset );
+		  // The base class result is added to the results gathered in the loop, so a failed
+		  // link copy reaches the caller.
+		  result += base.DuplicateCollections( oDestAsset, oSrcAsset );
 
 		  return( result );
 	  }
@@ -294,7 +294,7 @@ namespace Welririx.AssetManagement.Reservoir
                                // only an entered ID must match an existing contractor.
                                result = oReservoir.DesignedByContractor.LoadByContractorId();
                                // Only "succeeded but no data" counts as invalid; a failed lookup
-                               // leaves ValidContractors true and lets the insert go ahead.
+                               // leaves ValidContractors true, and its result stops the insert.
                                if (result.IsSuccess && result.IsNoDataFound)
                                {
                                    ValidContractors = false;
@@ -313,7 +313,7 @@ namespace Welririx.AssetManagement.Reservoir
 
                            // The constructed-by contractor is checked only when the designed-by
                            // contractor passed, so at most one contractor message shows at a time.
-                           if (ValidContractors)
+                           if (ValidContractors && result.IsSuccess)
                            {
                                if (oReservoir.ConstructedByContractor.ContractorId.Trim() != string.Empty)
                                {
@@ -334,7 +334,7 @@ namespace Welririx.AssetManagement.Reservoir
                            }
 
                            // The asset is inserted only after both contractor checks pass.
-                           if (ValidContractors)
+                           if (ValidContractors && result.IsSuccess)
                            {
                                // Add the Reservoir component.
                                result = oReservoir.AddAsset();

@@ -109,6 +109,15 @@ namespace Reservoir.Tests
                 Requests("FillTab").Select(r => r.ToString().Substring("FillTab ".Length)));
         }
 
+        [Fact]
+        public void MiscellaneousCreateAndViewerListWeightUnitsForWeight()
+        {
+            Run("add ReservoirMiscellaneous ID=U1", "open ReservoirMiscellaneousApplet");
+            Assert.Equal("WEIGHT", Requests("UOMDropDown").Single(r => r.Target == "ddbWeightUOM").Text);
+            Run("open ReservoirMiscellaneousInfoViewerApplet 2");
+            Assert.Equal("WEIGHT", Requests("UOMDropDown").Single(r => r.Target == "ddbWeightUOM").Text);
+        }
+
         [Theory]
         [InlineData("StorageBasin")]
         [InlineData("Spillway")]
