@@ -40,10 +40,7 @@ namespace Welririx.AssetManagement.Reservoir
       public REMBServiceInspectionTypeComp() : base(new REMBServiceInspectionType(), new REMBComponentType()) { }
    }
 
-   /// <summary>An Embankment inspection's number; the lookup sets it through this interface.</summary>
-   public interface IREMBServiceInspectionBase : IServiceInspection { }
-
-   public interface IREMBServiceInspection : IREMBServiceInspectionBase { }
+   public interface IREMBServiceInspection : IServiceInspection { }
 
    public class REMBServiceInspection : ServiceInspection, IREMBServiceInspection
    {

@@ -24,10 +24,9 @@ namespace Welririx.AssetManagement.Reservoir
         protected override Result DeleteInspection(int InspKey)
         {
             Result theResult = Result.Success;
-            // The key is set through the base interface before loading, because LoadByKey reads
-            // the inspection number from there.
+            // The key is set before loading, because LoadByKey reads the inspection number.
             IREMBServiceInspection theIServiceInsp = (IREMBServiceInspection)NewComponent("Welririx.AssetManagement.Reservoir.REMBServiceInspection", CurrentUser);
-            (theIServiceInsp as IREMBServiceInspectionBase).InspectionNumber = InspKey;
+            theIServiceInsp.InspectionNumber = InspKey;
             theResult = theIServiceInsp.LoadByKey();
             // Delete runs only when a row was actually loaded; when no data is found, that result
             // is returned and nothing is deleted.

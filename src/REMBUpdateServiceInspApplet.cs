@@ -70,35 +70,35 @@ namespace Welririx.AssetManagement.Reservoir
         public Result SwapRule_Information(params object[] keys)
         {
             Result theResult = Result.Success;
-            theResult = FillTab((string)VContext.SourceID, (string)keys[0], PagePath + "/ReservoirEmbankment/REMBUpdateServiceInsp_Info.ascx");
+            theResult = FillTab(VContext.SourceID, (string)keys[0], PagePath + "/ReservoirEmbankment/REMBUpdateServiceInsp_Info.ascx");
             return theResult;
         }
 
         public Result SwapRule_Safety(params object[] keys)
         {
             Result theResult = Result.Success;
-            theResult = FillTab((string)VContext.SourceID, (string)keys[0], PagePath + "/ReservoirEmbankment/REMBUpdateServiceInsp_Safety.ascx");
+            theResult = FillTab(VContext.SourceID, (string)keys[0], PagePath + "/ReservoirEmbankment/REMBUpdateServiceInsp_Safety.ascx");
             return theResult;
         }
 
         public Result SwapRule_Attachments(params object[] keys)
         {
             Result theResult = Result.Success;
-            theResult = FillTab((string)VContext.SourceID, (string)keys[0], PagePath + "/ReservoirEmbankment/REMBUpdateServiceInsp_Attach.ascx");
+            theResult = FillTab(VContext.SourceID, (string)keys[0], PagePath + "/ReservoirEmbankment/REMBUpdateServiceInsp_Attach.ascx");
             return theResult;
         }
 
         public Result SwapRule_Comments(params object[] keys)
         {
             Result theResult = Result.Success;
-            theResult = FillTab((string)VContext.SourceID, (string)keys[0], PagePath + "/ReservoirEmbankment/REMBUpdateServiceInsp_Comments.ascx");
+            theResult = FillTab(VContext.SourceID, (string)keys[0], PagePath + "/ReservoirEmbankment/REMBUpdateServiceInsp_Comments.ascx");
             return theResult;
         }
 
         public Result SwapRule_Usage(params object[] keys)
         {
             Result theResult = Result.Success;
-            theResult = FillTab((string)VContext.SourceID, (string)keys[0], PagePath + "/ReservoirEmbankment/REMBUpdateServiceInsp_Usage.ascx");
+            theResult = FillTab(VContext.SourceID, (string)keys[0], PagePath + "/ReservoirEmbankment/REMBUpdateServiceInsp_Usage.ascx");
             // The usage grid is refreshed only when the tab loaded; a failed load is returned as
             // it is.
             if (theResult.IsSuccess)
@@ -112,7 +112,7 @@ namespace Welririx.AssetManagement.Reservoir
         public Result SwapRule_Schedules(params object[] keys)
         {
             Result theResult = Result.Success;
-            theResult = FillTab((string)VContext.SourceID, (string)keys[0], PagePath+"/ReservoirEmbankment/REMBUpdateServiceInsp_Schedules.ascx");
+            theResult = FillTab(VContext.SourceID, (string)keys[0], PagePath+"/ReservoirEmbankment/REMBUpdateServiceInsp_Schedules.ascx");
             return theResult;
         }
     }

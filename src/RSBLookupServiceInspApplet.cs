@@ -30,12 +30,12 @@ namespace Welririx.AssetManagement.Reservoir
 			aso.InspectionNumber = InspKey;
 
 			// The load result is returned unchanged when it fails or finds no row.
-			result = ((IComponent)aso).LoadByKey();
+			result = aso.LoadByKey();
 			// A key with no matching row is not an error; the method deletes nothing and returns
 			// the load result.
 			if(result.IsSuccess && !result.IsNoDataFound)
 			{
-				result =((IComponent)aso).Delete();
+				result =aso.Delete();
 			}
 			return result;
 			

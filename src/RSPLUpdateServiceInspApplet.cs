@@ -62,7 +62,7 @@ namespace Welririx.AssetManagement.Reservoir
             Result result = Result.Success;
             // keys[0] must be a string naming the tab target; a missing key throws before the tab
             // is filled.
-            result = FillTab((string)VContext.SourceID, (string)keys[0], PagePath + "/ReservoirSpillway/RSPLUpdateServiceInsp_Info.ascx");
+            result = FillTab(VContext.SourceID, (string)keys[0], PagePath + "/ReservoirSpillway/RSPLUpdateServiceInsp_Info.ascx");
             return result;
         }
 
@@ -70,7 +70,7 @@ namespace Welririx.AssetManagement.Reservoir
         public Result SwapRule_Safety(params object[] keys)
         {
             Result result = Result.Success;
-            result = FillTab((string)VContext.SourceID, (string)keys[0], PagePath + "/ReservoirSpillway/RSPLUpdateServiceInsp_Safety.ascx");
+            result = FillTab(VContext.SourceID, (string)keys[0], PagePath + "/ReservoirSpillway/RSPLUpdateServiceInsp_Safety.ascx");
             return result;
         }
 
@@ -78,7 +78,7 @@ namespace Welririx.AssetManagement.Reservoir
         public Result SwapRule_Attachments(params object[] keys)
         {
             Result result = Result.Success;
-            result = FillTab((string)VContext.SourceID, (string)keys[0], PagePath + "/ReservoirSpillway/RSPLUpdateServiceInsp_Attach.ascx");
+            result = FillTab(VContext.SourceID, (string)keys[0], PagePath + "/ReservoirSpillway/RSPLUpdateServiceInsp_Attach.ascx");
             return result;
         }
 
@@ -86,7 +86,7 @@ namespace Welririx.AssetManagement.Reservoir
         public Result SwapRule_Comments(params object[] keys)
         {
             Result result = Result.Success;
-            result = FillTab((string)VContext.SourceID, (string)keys[0], PagePath + "/ReservoirSpillway/RSPLUpdateServiceInsp_Comments.ascx");
+            result = FillTab(VContext.SourceID, (string)keys[0], PagePath + "/ReservoirSpillway/RSPLUpdateServiceInsp_Comments.ascx");
             return result;
         }
 
@@ -95,7 +95,7 @@ namespace Welririx.AssetManagement.Reservoir
         {
             Result result = Result.Success;
             // Loads the usage tab, then refreshes its resource grid so it shows current usage.
-            result = FillTab((string)VContext.SourceID, (string)keys[0], PagePath + "/ReservoirSpillway/RSPLUpdateServiceInsp_Usage.ascx");
+            result = FillTab(VContext.SourceID, (string)keys[0], PagePath + "/ReservoirSpillway/RSPLUpdateServiceInsp_Usage.ascx");
 
             // The grid refresh runs only after the tab control loaded; refreshing a missing grid
             // would fail.
@@ -111,7 +111,7 @@ namespace Welririx.AssetManagement.Reservoir
         public Result SwapRule_Schedules(params object[] keys)
         {
             Result result = Result.Success;
-            result = FillTab((string)VContext.SourceID, (string)keys[0], PagePath + "/ReservoirSpillway/RSPLUpdateServiceInsp_Schedules.ascx");
+            result = FillTab(VContext.SourceID, (string)keys[0], PagePath + "/ReservoirSpillway/RSPLUpdateServiceInsp_Schedules.ascx");
             return result;
         }
 

@@ -366,7 +366,7 @@ namespace Welririx.AssetManagement.Reservoir
                                    //Call Asset Status Applet to show new status information of the new asset
                                    this.CallChildApplet(@"Welririx.AssetManagement.AssetManagementStatusApplet",
                                                          null,
-                                                         (object)true, (object)iAssetKey, (object)strMessage, (object)szAssetId,
+                                                         true, iAssetKey, strMessage, szAssetId,
                                                          @"Welririx.AssetManagement.Reservoir.ReservoirAssetInfoViewerApplet", iAssetKey);
 
                                    // Clean bit is necessary to ensure that the process exits cleanly. 

@@ -60,11 +60,11 @@ namespace Welririx.AssetManagement.Reservoir
 			if(this.CompList.GetByID(m_ASSET) == null)
 			{
 				IReservoirEmbankment newArea;
-				newArea = (IReservoirEmbankment)ServerApplication.NewComponent("Welririx.AssetManagement.Reservoir.ReservoirEmbankment", (IComponent)null, this.CurrentUser);
+				newArea = (IReservoirEmbankment)ServerApplication.NewComponent("Welririx.AssetManagement.Reservoir.ReservoirEmbankment", null, this.CurrentUser);
 				//Immediately check all collections in this object have their parents
 				//set correctly, saves a lot of back and forth later
 				newArea.ProcessCollectionsRecursively=true;
-				CompList.Add((IComponent)newArea,m_ASSET);
+				CompList.Add(newArea,m_ASSET);
 			}
 
 			return  result;

@@ -325,15 +325,15 @@ namespace Welririx.AssetManagement.Reservoir
                             //Position does not exceed its maximum Position
                             IAssetLocation oAssetLocation = (IAssetLocation)CompList.GetByID("AssetLocation");
 
-                            ((IAssetLocation)oAssetLocation).Address.AddressKey = ((IAssetHasAddress)oCompInst).Address.AddressKey;
-                            ((IAssetLocation)oAssetLocation).AssetType.AssetType = ReservoirInstrumentApplet.m_AssetType;
+                            oAssetLocation.Address.AddressKey = oCompInst.Address.AddressKey;
+                            oAssetLocation.AssetType.AssetType = ReservoirInstrumentApplet.m_AssetType;
 
                             result = oAssetLocation.Load();
                             // When the address has no asset location, only position 0 is accepted.
                             // Any positive position is reported as exceeding the maximum.
                             if (result.IsNoDataFound)
                             {
-                                if (((IEquipmentAsset)oCompInst).Position > 0)
+                                if (oCompInst.Position > 0)
                                 {
                                     bIsValid = false;
                                     string errorMessage = "PositionExceedsMax";
@@ -347,9 +347,9 @@ namespace Welririx.AssetManagement.Reservoir
                                 // the location's Position. For example, with a maximum of 4,
                                 // position 5 fails, position 3 goes on to the occupancy check, and
                                 // 0 or less is not valid.
-                                if (((IEquipmentAsset)oCompInst).Position > 0)
+                                if (oCompInst.Position > 0)
                                 {
-                                    if (((IEquipmentAsset)oCompInst).Position > ((IAssetLocation)oAssetLocation).Position)
+                                    if (oCompInst.Position > oAssetLocation.Position)
                                     {
                                         bIsValid = false;
                                         string errorMessage = "PositionExceedsMax";
@@ -380,7 +380,7 @@ namespace Welririx.AssetManagement.Reservoir
                                             "AssetManagement.Reservoir",
                                             ReservoirInstrumentApplet.m_RESERVOIRINSTRUMENT + ".Position",
                                             ComparisonOperator.Equals,
-                                            ((IEquipmentAsset)oCompInst).Position)
+                                            oCompInst.Position)
                                             );
 
                                         commonIDOperatives.Add(
@@ -388,7 +388,7 @@ namespace Welririx.AssetManagement.Reservoir
                                             "AssetManagement.Reservoir",
                                             ReservoirInstrumentApplet.m_RESERVOIRINSTRUMENT + ".Address",
                                             ComparisonOperator.Equals,
-                                            ((IAssetHasAddress)oCompInst).Address.AddressKey
+                                            oCompInst.Address.AddressKey
                                             )
                                             );
 

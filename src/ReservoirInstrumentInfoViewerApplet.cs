@@ -112,7 +112,7 @@ namespace Welririx.AssetManagement.Reservoir
                         page = (TabPage)tableForm.Controls[i];
                         // Each tab page is tied to this applet instance so that its events are
                         // routed back here.
-                        page.AppletId = ((Welririx.Core.Context)VContext).InstanceId;
+                        page.AppletId = VContext.InstanceId;
                         switch (page.Method)
                         {
                             case "Rule_swpLocation":
@@ -287,7 +287,7 @@ namespace Welririx.AssetManagement.Reservoir
 
             if (result.IsSuccess)
             {
-                result += ((IEquipmentAsset)rins).IsPositionRequired(addr, ref required);
+                result += rins.IsPositionRequired(addr, ref required);
                 if (result.IsSuccess)
                 {
                     // The client-side Required flag on the Position box follows the newly chosen
@@ -497,31 +497,31 @@ namespace Welririx.AssetManagement.Reservoir
             if (rIns != null)
             {
                 EditBox ebEquipArea = (EditBox)this.FindControl("EBEquipArea");
-                if(ebEquipArea != null)((System.Web.UI.WebControls.TextBox)ebEquipArea).Text = rIns.Area.Code;
+                if(ebEquipArea != null) ebEquipArea.Text = rIns.Area.Code;
 
                 EditBox ebEquipSubArea = (EditBox)this.FindControl("EBEquipSubArea");
-                if(ebEquipSubArea != null)((System.Web.UI.WebControls.TextBox)ebEquipSubArea).Text = rIns.SubArea.Code;
+                if(ebEquipSubArea != null) ebEquipSubArea.Text = rIns.SubArea.Code;
 
                 EditBox ebEquipDistrict = (EditBox)this.FindControl("EBEquipDistrict");
-                if(ebEquipDistrict != null)((System.Web.UI.WebControls.TextBox)ebEquipDistrict).Text = rIns.District.Code;
+                if(ebEquipDistrict != null) ebEquipDistrict.Text = rIns.District.Code;
 
                 EditBox ebEquipLocation = (EditBox)this.FindControl("EBEquipLocation");
-                if(ebEquipLocation != null)((System.Web.UI.WebControls.TextBox)ebEquipLocation).Text = rIns.Location.Code;
+                if(ebEquipLocation != null) ebEquipLocation.Text = rIns.Location.Code;
               
                 EditBox ebEquipMapNumber = (EditBox)this.FindControl("EBEquipMapNumber");
-                if(ebEquipMapNumber != null)((System.Web.UI.WebControls.TextBox)ebEquipMapNumber).Text = rIns.MapNumber;
+                if(ebEquipMapNumber != null) ebEquipMapNumber.Text = rIns.MapNumber;
 
                 EditBox ebEquipParcel = (EditBox)this.FindControl("EBEquipParcel");
-                if(ebEquipParcel != null)((System.Web.UI.WebControls.TextBox)ebEquipParcel).Text = rIns.Parcel.ParcelID;
+                if(ebEquipParcel != null) ebEquipParcel.Text = rIns.Parcel.ParcelID;
 
                 EditBox ebEquipXCoord = (EditBox)this.FindControl("EBEquipXCoord");
-                if(ebEquipXCoord != null)((System.Web.UI.WebControls.TextBox)ebEquipXCoord).Text = rIns.XCoordinate.ToString();
+                if(ebEquipXCoord != null) ebEquipXCoord.Text = rIns.XCoordinate.ToString();
 
                 EditBox ebEquipYCoord = (EditBox)this.FindControl("EBEquipYCoord");
-                if(ebEquipYCoord != null)((System.Web.UI.WebControls.TextBox)ebEquipYCoord).Text = rIns.YCoordinate.ToString();
+                if(ebEquipYCoord != null) ebEquipYCoord.Text = rIns.YCoordinate.ToString();
 
                 EditBox ebEquipZCoord = (EditBox)this.FindControl("EBEquipZCoord");
-                if(ebEquipZCoord != null)((System.Web.UI.WebControls.TextBox)ebEquipZCoord).Text = rIns.ZCoordinate.ToString();
+                if(ebEquipZCoord != null) ebEquipZCoord.Text = rIns.ZCoordinate.ToString();
             }
 
             return result;                       
