@@ -101,7 +101,7 @@ namespace Welririx.AssetManagement.Reservoir
             res += LoadUOMDropDownBox("ddbCapacityUOM", "VOLUME");
             // Loading results are added up, so one failed drop-down shows in the result without
             // stopping the others.
-            res += base.InitialLoad(104);
+            res += base.InitialLoad((int)AssetTypeEnum.ReservoirSpillway);
 
             return res;
         }
