@@ -26,16 +26,16 @@ namespace Welririx.AssetManagement.Reservoir
 			Result result = Result.Success;
 
 			// The component is created for CurrentUser and is keyed by InspectionNumber only.
-			IRSBServiceInspection aso = (IRSBServiceInspection)NewComponent("Welririx.AssetManagement.Reservoir.RSBServiceInspection",CurrentUser);
-			aso.InspectionNumber = InspKey;
+			IRSBServiceInspection inspection = (IRSBServiceInspection)NewComponent("Welririx.AssetManagement.Reservoir.RSBServiceInspection",CurrentUser);
+			inspection.InspectionNumber = InspKey;
 
 			// The load result is returned unchanged when it fails or finds no row.
-			result = aso.LoadByKey();
+			result = inspection.LoadByKey();
 			// A key with no matching row is not an error; the method deletes nothing and returns
 			// the load result.
 			if(result.IsSuccess && !result.IsNoDataFound)
 			{
-				result =aso.Delete();
+				result =inspection.Delete();
 			}
 			return result;
 			

@@ -537,15 +537,15 @@ namespace Welririx.AssetManagement.Reservoir
 		  // -1 means the lookup closed with no selection, and the box is left unchanged.
 		  if( iIdentityKey != -1 )
 		  {
-			  IContactIdentity coCtx = ( IContactIdentity )this.NewComponent( "Welririx.Resources.ContactIdentity" );
-			  coCtx.IdentityKey = iIdentityKey;
+			  IContactIdentity contractor = ( IContactIdentity )this.NewComponent( "Welririx.Resources.ContactIdentity" );
+			  contractor.IdentityKey = iIdentityKey;
 			  // The result of LoadByKey is ignored; if the load fails, the box gets whatever
 			  // ContractorId the component holds.
-			  coCtx.LoadByKey();
+			  contractor.LoadByKey();
 
 			  // Writes the contractor ID, not the key, because FinishRule checks contractors by
 			  // ID.
-			  SetControlValueContaining( "ebDesignedBy", coCtx.ContractorId );
+			  SetControlValueContaining( "ebDesignedBy", contractor.ContractorId );
 		  }
 		  return result;
 	  }
@@ -595,12 +595,12 @@ namespace Welririx.AssetManagement.Reservoir
 
 		  if( iIdentityKey != -1 )
 		  {
-			  IContactIdentity coCtx = ( IContactIdentity )this.NewComponent( "Welririx.Resources.ContactIdentity" );
-			  coCtx.IdentityKey = iIdentityKey;
+			  IContactIdentity contractor = ( IContactIdentity )this.NewComponent( "Welririx.Resources.ContactIdentity" );
+			  contractor.IdentityKey = iIdentityKey;
 			  // The load result is ignored here as well.
-			  coCtx.LoadByKey();
+			  contractor.LoadByKey();
 
-			  SetControlValueContaining( "ebConstructedBy", coCtx.ContractorId );
+			  SetControlValueContaining( "ebConstructedBy", contractor.ContractorId );
 		  }
 		  return result;
 	  }

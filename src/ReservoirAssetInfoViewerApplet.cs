@@ -401,11 +401,11 @@ namespace Welririx.AssetManagement.Reservoir
             {
                 // The result of LoadByKey is ignored here, so the field gets whatever ContractorId
                 // the component holds after the load.
-                Welririx.Resources.IContactIdentity ctlComp = (Welririx.Resources.IContactIdentity)NewComponent("Welririx.Resources.ContactIdentity");
-                ctlComp.IdentityKey = selComKey;
-                ctlComp.LoadByKey();
+                Welririx.Resources.IContactIdentity contractor = (Welririx.Resources.IContactIdentity)NewComponent("Welririx.Resources.ContactIdentity");
+                contractor.IdentityKey = selComKey;
+                contractor.LoadByKey();
 
-                this.SetControlValueContaining("ebDesignedBy", ctlComp.ContractorId);
+                this.SetControlValueContaining("ebDesignedBy", contractor.ContractorId);
             }
             return res;
         }
@@ -425,11 +425,11 @@ namespace Welririx.AssetManagement.Reservoir
             int selComKey = (int)val[0];
             if (selComKey != -1)
             {
-                Welririx.Resources.IContactIdentity ctlComp = (Welririx.Resources.IContactIdentity)NewComponent("Welririx.Resources.ContactIdentity");
-                ctlComp.IdentityKey = selComKey;
-                ctlComp.LoadByKey();
+                Welririx.Resources.IContactIdentity contractor = (Welririx.Resources.IContactIdentity)NewComponent("Welririx.Resources.ContactIdentity");
+                contractor.IdentityKey = selComKey;
+                contractor.LoadByKey();
 
-                this.SetControlValueContaining("ebConstructedBy", ctlComp.ContractorId);
+                this.SetControlValueContaining("ebConstructedBy", contractor.ContractorId);
             }
             return res;
         }

@@ -59,12 +59,12 @@ namespace Welririx.AssetManagement.Reservoir
 			// is editing.
 			if(this.CompList.GetByID(m_ASSET) == null)
 			{
-				IReservoirEmbankment newArea;
-				newArea = (IReservoirEmbankment)ServerApplication.NewComponent("Welririx.AssetManagement.Reservoir.ReservoirEmbankment", null, this.CurrentUser);
+				IReservoirEmbankment embankment;
+				embankment = (IReservoirEmbankment)ServerApplication.NewComponent("Welririx.AssetManagement.Reservoir.ReservoirEmbankment", null, this.CurrentUser);
 				//Immediately check all collections in this object have their parents
 				//set correctly, saves a lot of back and forth later
-				newArea.ProcessCollectionsRecursively=true;
-				CompList.Add(newArea,m_ASSET);
+				embankment.ProcessCollectionsRecursively=true;
+				CompList.Add(embankment,m_ASSET);
 			}
 
 			return  result;
@@ -98,10 +98,10 @@ namespace Welririx.AssetManagement.Reservoir
 			// keeps the user on this step.
 			if (ValidatePageControls())
 			{
-				IReservoirEmbankment repKey =(IReservoirEmbankment)CompList.GetByID(m_ASSET);
-				if ( repKey != null)
+				IReservoirEmbankment embankment =(IReservoirEmbankment)CompList.GetByID(m_ASSET);
+				if ( embankment != null)
 				{
-					if(DoesUnitIDExist(repKey.ID)) {
+					if(DoesUnitIDExist(embankment.ID)) {
 						// Reset so any earlier failure does not hide the validation message.
 						result = Result.Success;
 						string message="";
@@ -128,12 +128,12 @@ namespace Welririx.AssetManagement.Reservoir
 					// result.
 					if(result.IsSuccess && result.Severity == ResultSeverity.Information)
 					{
-						IReservoirEmbankment repKey = (IReservoirEmbankment)CompList.GetByID(m_ASSET);
-						if (repKey != null)
+						IReservoirEmbankment embankment = (IReservoirEmbankment)CompList.GetByID(m_ASSET);
+						if (embankment != null)
 						{
 							// Checked again at finish, since another user may have added the same
 							// ID after the create step.
-							if(DoesUnitIDExist(repKey.ID)) 
+							if(DoesUnitIDExist(embankment.ID)) 
 							{
 								result = Result.Success;
 								string message="";
@@ -144,10 +144,10 @@ namespace Welririx.AssetManagement.Reservoir
 							{								
 								// Associated assets are linked only after the asset has been added
 								// and has a key.
-								result = repKey.AddAsset();
+								result = embankment.AddAsset();
 								if(result.IsSuccess)
 								{
-									result += this.UpdateAssocAssets(repKey.AssetKey);
+									result += this.UpdateAssocAssets(embankment.AssetKey);
 								}
 								if(result.IsSuccess)
 								{
@@ -156,8 +156,8 @@ namespace Welririx.AssetManagement.Reservoir
 									if(!this.IsNewWindow)
 										ReturnToHomePage();
 
-									int assetKey = repKey.AssetKey;
-									string id = repKey.ID;
+									int assetKey = embankment.AssetKey;
+									string id = embankment.ID;
 									string message2 = "";
 									result += LoadLocalString(ref message2, "SuccessAdded");
 

@@ -148,11 +148,11 @@ namespace Welririx.AssetManagement.Reservoir
 		{
 			Result result = Result.Success;
 
-			IReservoirEmbankment repKey =(IReservoirEmbankment)CompList.GetByID(m_ASSET);
-			if ( repKey != null)
+			IReservoirEmbankment embankment =(IReservoirEmbankment)CompList.GetByID(m_ASSET);
+			if ( embankment != null)
 			{
 				// A duplicate ID shows a field message and skips the base update.
-				if (IsDuplicateID(repKey))
+				if (IsDuplicateID(embankment))
 				{
 					result = Result.Success;
 					string message="";

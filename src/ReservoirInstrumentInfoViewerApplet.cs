@@ -99,17 +99,17 @@ namespace Welririx.AssetManagement.Reservoir
             if (rins != null)
             {
                 //Load the TAB page according to Moniker
-                TabPane tableForm = (TabPane)FindControl("TPViewer");
+                TabPane tpViewer = (TabPane)FindControl("TPViewer");
 
-                if (tableForm != null)
+                if (tpViewer != null)
                 {
 
                     // Only the location tab is loaded up front. The other tabs are filled on
                     // demand by their Rule_swp handlers.
-                    for (int i = 0; i < tableForm.Controls.Count; i++)
+                    for (int i = 0; i < tpViewer.Controls.Count; i++)
                     {
                         TabPage page;
-                        page = (TabPage)tableForm.Controls[i];
+                        page = (TabPage)tpViewer.Controls[i];
                         // Each tab page is tied to this applet instance so that its events are
                         // routed back here.
                         page.AppletId = VContext.InstanceId;
@@ -651,9 +651,9 @@ namespace Welririx.AssetManagement.Reservoir
         {
             Result result = Result.Success;
 
-            string gridKeyVal = (string)GetControlValContaining("ebReadBy");
+            string crId = (string)GetControlValContaining("ebReadBy");
 
-            result = CallChildApplet("Welririx.Resources.ContractorLookupApplet", new EventDelegate(OnSelectReadByClosed), gridKeyVal);
+            result = CallChildApplet("Welririx.Resources.ContractorLookupApplet", new EventDelegate(OnSelectReadByClosed), crId);
 
             return result;
         }
@@ -683,9 +683,9 @@ namespace Welririx.AssetManagement.Reservoir
         {
             Result result = Result.Success;
 
-            string gridKeyVal = (string)GetControlValContaining("ebServiceBy");
+            string crId = (string)GetControlValContaining("ebServiceBy");
 
-            result = CallChildApplet("Welririx.Resources.ContractorLookupApplet", new EventDelegate(OnSelectServiceByClosed), gridKeyVal);
+            result = CallChildApplet("Welririx.Resources.ContractorLookupApplet", new EventDelegate(OnSelectServiceByClosed), crId);
 
             return result;
         }

@@ -47,11 +47,11 @@ namespace Welririx.AssetManagement.Reservoir
 		protected bool DoesUnitIDExist(string UnitID)
 		{
 			Result result = Result.Success;
-			IReservoirMiscellaneous newFS = (IReservoirMiscellaneous)NewComponent("Welririx.AssetManagement.Reservoir.ReservoirMiscellaneous");
-			newFS.ID = UnitID;
+			IReservoirMiscellaneous reservoirMisc = (IReservoirMiscellaneous)NewComponent("Welririx.AssetManagement.Reservoir.ReservoirMiscellaneous");
+			reservoirMisc.ID = UnitID;
 				
 			// query to get all the info on this asset
-			result = newFS.LoadByID();
+			result = reservoirMisc.LoadByID();
 			return (!result.IsNoDataFound);
 		}
 

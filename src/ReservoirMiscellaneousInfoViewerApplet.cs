@@ -80,11 +80,11 @@ namespace Welririx.AssetManagement.Reservoir
                 int AssetKey = Converter.CastToInt(objKey);
                 // The cast assumes SetDefaultValues registered a component that implements
                 // IReservoirMiscellaneous under m_ASSET.
-                IReservoirMiscellaneous lobjMIU = (IReservoirMiscellaneous)CompList.GetByID(m_ASSET);
-                lobjMIU.AssetKey = AssetKey;
+                IReservoirMiscellaneous reservoirMisc = (IReservoirMiscellaneous)CompList.GetByID(m_ASSET);
+                reservoirMisc.AssetKey = AssetKey;
 
                 // Checks the result..process if success
-                lobjResult = lobjMIU.LoadByKey();
+                lobjResult = reservoirMisc.LoadByKey();
                 if (lobjResult.IsSuccess)
                 {
                     // The window opens only after a successful load, so the viewer never shows an
@@ -132,12 +132,12 @@ namespace Welririx.AssetManagement.Reservoir
                     }
                 }
             }
-            IReservoirMiscellaneous lMIU = (IReservoirMiscellaneous)CompList.GetByID(m_ASSET);
-            if (lMIU != null)
+            IReservoirMiscellaneous reservoirMisc = (IReservoirMiscellaneous)CompList.GetByID(m_ASSET);
+            if (reservoirMisc != null)
             {
                 // 107 is the asset type value; RMSInspectionTypeApplet,
                 // RMSServiceInspIndexInfoApplet and RMSLookupServiceInspApplet use the same value.
-                lobjResult = lobjResult + base.InitialLoad(lMIU.AssetKey, 107);
+                lobjResult = lobjResult + base.InitialLoad(reservoirMisc.AssetKey, 107);
             }
 
             return lobjResult;
@@ -173,12 +173,12 @@ namespace Welririx.AssetManagement.Reservoir
             Result lobjResult = Result.Success;
 
             // Ensure the instance of the component is not null
-            IReservoirMiscellaneous lMIU = (IReservoirMiscellaneous)CompList.GetByID(m_ASSET);
-            if (lMIU != null)
+            IReservoirMiscellaneous reservoirMisc = (IReservoirMiscellaneous)CompList.GetByID(m_ASSET);
+            if (reservoirMisc != null)
             {
                 // A duplicate ID stops the save before the base update runs, and the message
                 // appears next to EBUnitID.
-                if (IsDuplicateID(lMIU))
+                if (IsDuplicateID(reservoirMisc))
                 {
                     // duplicate ID: show validation message
                     lobjResult = Result.Success;

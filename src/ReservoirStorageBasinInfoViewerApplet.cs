@@ -60,11 +60,11 @@ namespace Welririx.AssetManagement.Reservoir
             {
                 InitInfoViewer(objKey, m_ASSET);
                 // The key is converted once and used to load the asset below.
-                int iKey1 = Welririx.Core.Converter.CastToInt(objKey);
+                int iKey = Welririx.Core.Converter.CastToInt(objKey);
 
                 // Get the Asset data
                 IReservoirStorageBasin objAsset = (IReservoirStorageBasin)CompList.GetByID(m_ASSET);
-                objAsset.AssetKey = iKey1;
+                objAsset.AssetKey = iKey;
                 LResult = objAsset.LoadByKey();
 
                 if (LResult.IsSuccess)
